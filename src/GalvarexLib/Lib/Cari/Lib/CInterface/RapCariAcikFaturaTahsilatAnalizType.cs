@@ -1,0 +1,39 @@
+using GalvarexDestek.Lib.CIstek;
+using System;
+using System.Data;
+
+namespace Cari.Lib.CInterface
+{
+    public class RapCariAcikFaturaTahsilatAnalizType
+    {
+        //Tam Rapor İçin Gerekli Olanlar
+        public Nullable<DateTime> BslFisTarihi;
+        public Nullable<DateTime> BtsFisTarihi;
+        public int IslemYili = 0;
+        public long FirmaId = 0;
+        public long CariKartId = 0;
+        //Grup Temalı Kayıtlar
+        public int GrupBaslikId = 0;
+        public string GrupDetayIdler = "";
+        //Cari Etiets
+        public int OzelKod1Id = 0;
+        public int OzelKod2Id = 0;
+        public int OzelKod3Id = 0;
+        public int OzelKod4Id = 0;
+        public int OzelKod5Id = 0;
+        public string CariEtiketIdler = "";
+        public string ParaCinsi = "";
+
+        //Return Echo Variables
+        public bool IslemSonuc = false;
+        public string IslemSonucAciklama = "";
+
+        //Data
+        public DataSet Data = new DataSet();
+
+        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+
+        //Servis Kontrol
+        public ServisIstek ServisKontrol = new ServisIstek();
+    }
+}
