@@ -90,12 +90,12 @@ namespace Cari.Lib.Tests
         public void Bosalt_NULL_yazar_Kaldir_kolonu_cikarir()
         {
             KasaKartCL _kasaKart = new KasaKartCL();
-            _kasaKart.Adi = "Merkez"; _kasaKart.SetDegisenler(_kasaKart.Adi);
             _kasaKart.Kodu = 5; _kasaKart.SetDegisenler(_kasaKart.Kodu);
+            _kasaKart.MuhHesapKodu = "100.01"; _kasaKart.SetDegisenler(_kasaKart.MuhHesapKodu);
 
-            _kasaKart.SetDegisenlerBosalt("ADI");
-            _kasaKart.SetDegisenlerKaldir("KODU");
-            Assert.Equal("Insert INTO KASA_KART (ADI) VALUES (NULL)", _kasaKart.GetInsert());
+            _kasaKart.SetDegisenlerBosalt("Kodu");
+            _kasaKart.SetDegisenlerKaldir("MuhHesapKodu");
+            Assert.Equal("Insert INTO KASA_KART (KODU) VALUES (NULL)", _kasaKart.GetInsert());
         }
 
         [Fact]
