@@ -89,13 +89,27 @@ namespace Cari.Lib.Tests
         [Fact]
         public void Bosalt_NULL_yazar_Kaldir_kolonu_cikarir()
         {
-            KasaKartCL _kasaKart = new KasaKartCL();
-            _kasaKart.Kodu = 5; _kasaKart.SetDegisenler(_kasaKart.Kodu);
-            _kasaKart.MuhHesapKodu = "100.01"; _kasaKart.SetDegisenler(_kasaKart.MuhHesapKodu);
+            //tr-TR altinda "Adi".ToUpper() "ADİ" verir
+            CultureInfo _eskiKultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                KasaKartCL _kasaKart = new KasaKartCL();
+                _kasaKart.Kodu = 5; _kasaKart.SetDegisenler(_kasaKart.Kodu);
+                _kasaKart.Adi = "Merkez"; _kasaKart.SetDegisenler(_kasaKart.Adi);
+                _kasaKart.MuhHesapKodu = "100.01"; _kasaKart.SetDegisenler(_kasaKart.MuhHesapKodu);
+                _kasaKart.ParaCinsi = "TL"; _kasaKart.SetDegisenler(_kasaKart.ParaCinsi);
 
-            _kasaKart.SetDegisenlerBosalt("Kodu");
-            _kasaKart.SetDegisenlerKaldir("MuhHesapKodu");
-            Assert.Equal("Insert INTO KASA_KART (KODU) VALUES (NULL)", _kasaKart.GetInsert());
+                _kasaKart.SetDegisenlerBosalt("Kodu");
+                _kasaKart.SetDegisenlerBosalt("Adi");
+                _kasaKart.SetDegisenlerKaldir("MuhHesapKodu");
+                _kasaKart.SetDegisenlerKaldir("ParaCinsi");
+                Assert.Equal("Insert INTO KASA_KART (KODU, ADI) VALUES (NULL, NULL)", _kasaKart.GetInsert());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = _eskiKultur;
+            }
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace Cari.Lib.CLib
     }
     public void SetDegisenlerBosalt(string _kolonAdi)
     {
-      _kolonAdi = _kolonAdi.ToUpper();
+      _kolonAdi = _kolonAdi.ToUpperInvariant();
 
       if (_degisenObje.ContainsKey(_kolonAdi))
       {
@@ -44,7 +44,7 @@ namespace Cari.Lib.CLib
     }
     public void SetDegisenlerKaldir(string _kolonAdi)
     {
-      _kolonAdi = _kolonAdi.ToUpper();
+      _kolonAdi = _kolonAdi.ToUpperInvariant();
 
       if (_degisenObje.ContainsKey(_kolonAdi))
       {

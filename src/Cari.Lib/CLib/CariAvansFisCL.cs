@@ -215,7 +215,7 @@ namespace Cari.Lib.CLib
 
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);
@@ -226,7 +226,7 @@ namespace Cari.Lib.CLib
 
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);

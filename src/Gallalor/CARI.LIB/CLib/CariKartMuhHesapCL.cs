@@ -141,7 +141,7 @@ namespace Cari.Lib.CLib
           
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-          _kolonAdi = _kolonAdi.ToUpper();
+          _kolonAdi = _kolonAdi.ToUpperInvariant();
           if (_degisenObje.ContainsKey(_kolonAdi))
           {
               _degisenObje.Remove(_kolonAdi);
@@ -151,7 +151,7 @@ namespace Cari.Lib.CLib
           
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-          _kolonAdi = _kolonAdi.ToUpper();
+          _kolonAdi = _kolonAdi.ToUpperInvariant();
           if (_degisenObje.ContainsKey(_kolonAdi))
           {
               _degisenObje.Remove(_kolonAdi);

@@ -128,7 +128,7 @@ namespace Cari.Lib.CLib
 		
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
 
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
@@ -139,7 +139,7 @@ namespace Cari.Lib.CLib
 
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
 
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
