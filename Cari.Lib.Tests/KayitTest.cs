@@ -105,6 +105,18 @@ namespace Cari.Lib.Tests
                 _kasaKart.SetDegisenlerKaldir("MuhHesapKodu");
                 _kasaKart.SetDegisenlerKaldir("ParaCinsi");
                 Assert.Equal("Insert INTO KASA_KART (KODU, ADI) VALUES (NULL, NULL)", _kasaKart.GetInsert());
+
+                BankaGelirKartCL _gelirKart = new BankaGelirKartCL();
+                _gelirKart.Adi = "Faiz"; _gelirKart.SetDegisenler(_gelirKart.Adi);
+                _gelirKart.Pasifmi = 0; _gelirKart.SetDegisenler(_gelirKart.Pasifmi);
+                _gelirKart.SetDegisenlerKaldir("Adi");
+                Assert.Equal("Insert INTO BANKA_GELIRKART (PASIFMI) VALUES (0)", _gelirKart.GetInsert());
+
+                BankaGiderKartCL _giderKart = new BankaGiderKartCL();
+                _giderKart.GiderKartId = 2; _giderKart.SetDegisenler(_giderKart.GiderKartId);
+                _giderKart.KomisyonOrani = 1.5m; _giderKart.SetDegisenler(_giderKart.KomisyonOrani);
+                _giderKart.SetDegisenlerKaldir("KomisyonOrani");
+                Assert.Equal("Insert INTO BANKA_GIDERKART (GIDERKARTID) VALUES (2)", _giderKart.GetInsert());
             }
             finally
             {
